@@ -13,7 +13,7 @@ namespace ZadaniaUA
     public class BoolToVisibleConverter : IValueConverter
     {
         
-        bool m = false;
+        bool odwróćZależność = false;
         public BoolToVisibleConverter()
         {
         }
@@ -21,8 +21,8 @@ namespace ZadaniaUA
         /// When true, false maps to Visible and true to Collapsed.
         /// </summary>
         public bool OdwróćZależność {
-            get { return m; }
-            set { m = value; }
+            get { return odwróćZależność; }
+            set { odwróćZależność = value; }
         }
         public object Convert(object value, Type targetType, object parameter, string language)
         {
