@@ -13,8 +13,7 @@ namespace KoloryWPF
             var configuration = Properties.Settings.Default;
             // Alpha is fixed at 255 because only red, green and blue are stored, so a colour saved
             // with transparency always comes back fully opaque.
-            var kolor = new Color() { A = 255, R = configuration.R, G = configuration.G, B = configuration.B };
-            return kolor;
+            return new Color() { A = 255, R = configuration.R, G = configuration.G, B = configuration.B };
         }
 
         /// <summary>
